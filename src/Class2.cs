@@ -287,10 +287,10 @@ namespace wps
                     // the value is discarded.
                     string bb = (xmlnode[0].ChildNodes[i].ChildNodes.Item(0).InnerText.Trim());
                     bb = (xmlnode[0].ChildNodes[i].ChildNodes.Item(1).InnerText.Trim());
-                    // Accepted colour components run from 0 to 256 inclusive. A non-numeric value
+                    // Accepted colour components run from 0 to 255 inclusive. A non-numeric value
                     // makes int.Parse throw, which also yields false.
                     for (int j = 0; j < 3; j++)
-                        if(int.Parse(xmlnode[0].ChildNodes[i].ChildNodes.Item(2).Attributes.Item(j).InnerText.Trim())>256 || int.Parse(xmlnode[0].ChildNodes[i].ChildNodes.Item(2).Attributes.Item(j).InnerText.Trim())<0){
+                        if(int.Parse(xmlnode[0].ChildNodes[i].ChildNodes.Item(2).Attributes.Item(j).InnerText.Trim())>255 || int.Parse(xmlnode[0].ChildNodes[i].ChildNodes.Item(2).Attributes.Item(j).InnerText.Trim())<0){
                             throw new FormatException();
                         }
                     if ((xmlnode[0].ChildNodes[i].ChildNodes.Item(3).InnerText.Trim() != "нет") && (xmlnode[0].ChildNodes[i].ChildNodes.Item(3).InnerText.Trim() != "да"))
@@ -324,8 +324,7 @@ namespace wps
             XmlDataDocument xmldoc = new XmlDataDocument();
             xmldoc.XmlResolver = null;
             XmlNodeList xmlnode;
-            // Opened for read/write although it only reads, so a read-only file throws here.
-            FileStream fs = new FileStream("config.xml", FileMode.Open, FileAccess.ReadWrite);
+            FileStream fs = new FileStream("config.xml", FileMode.Open, FileAccess.Read);
 
             xmldoc.Load(fs);
             fs.Close();

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
@@ -19,6 +20,8 @@ namespace wps
         List<Result> results = new List<Result>();
         // Set by "Остановить"; also cuts short the wait between attempts.
         ManualResetEvent stop = new ManualResetEvent(false);
+        // The text of loc in the status bar, read again when the language changes.
+        Func<string> status;
 
         /// <summary>
         /// One pinged cluster: the replies are points of the graph, x the attempt and y the ms.
@@ -41,22 +44,34 @@ namespace wps
         private void Form1_Load(object sender, EventArgs e)
         {
             loc = new local();
+            helpToolStripMenuItem.Text = loc.helpmes;
             LoadConfig();
         }
 
+        private void SetStatus(Func<string> text)
+        {
+            status = text;
+            toolStripStatusLabel1.Text = text();
+        }
+
         /// <summary>
-        /// Fills the list from config.xml and says in the status bar whether it loaded.
+        /// Fills the list and the settings from config.xml and says in the status bar whether it
+        /// loaded.
         /// </summary>
         private bool LoadConfig()
         {
             bool valid = loc.Valid();
             checkedListBox1.Items.Clear();
-            toolStripStatusLabel1.Text = valid ? loc.configonlaod : loc.confignoonlaod;
+            SetStatus(() => valid ? loc.configonlaod : loc.confignoonlaod);
             data = valid ? loc.DataArray() : null;
             if (valid)
             {
                 param = loc.ParamArray();
                 foreach (string[] cluster in data) checkedListBox1.Items.Add(cluster[0], cluster[5] == "да");
+                numericUpDown1.Value = int.Parse(param[0]);
+                numericUpDown2.Value = int.Parse(param[1]);
+                checkBox1.Checked = param[2] == "да";
+                numericUpDown3.Value = int.Parse(param[3]);
             }
             button1.Enabled = valid && !button2.Enabled;
             return valid;
@@ -74,7 +89,7 @@ namespace wps
             results.Clear();
             panel1.Invalidate();
             textBox1.Text = loc.resulttext1 + string.Format(loc.resulttext5, loc.resulttext4, attempts);
-            toolStripStatusLabel1.Text = loc.statusR;
+            SetStatus(() => loc.statusR);
             stop.Reset();
             button1.Enabled = false;
             button2.Enabled = true;
@@ -134,9 +149,56 @@ namespace wps
         {
             Result best = results.OrderBy(r => r.lost).ThenBy(r => r.average).FirstOrDefault();
             textBox1.AppendText(best == null ? "\r\n" + loc.ernocon : string.Format(loc.resulttext2, best.name));
-            toolStripStatusLabel1.Text = stop.WaitOne(0) ? loc.statusS : loc.statusC;
+            SetStatus(() => stop.WaitOne(0) ? loc.statusS : loc.statusC);
             button2.Enabled = false;
             button1.Enabled = data != null;
+        }
+
+        private void button3_Click(object sender, EventArgs e)
+        {
+            bool[] checkIp = Enumerable.Range(0, checkedListBox1.Items.Count).Select(checkedListBox1.GetItemChecked).ToArray();
+            if (loc.EditXmlConfigParam(new[] { (int)numericUpDown1.Value, (int)numericUpDown2.Value, (int)numericUpDown3.Value }, checkBox1.Checked, checkIp))
+            {
+                MessageBox.Show(loc.setsave, loc.mesboxmeshead);
+                LoadConfig();
+            }
+            else MessageBox.Show(loc.setsavebad, loc.ermeshead);
+        }
+
+        private void resetToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try { File.Delete("config.xml"); }
+            catch
+            {
+                MessageBox.Show(loc.erfile, loc.ermeshead);
+                return;
+            }
+            new xmlconfig();
+            if (LoadConfig()) MessageBox.Show(loc.setdef, loc.mesboxmeshead);
+            else MessageBox.Show(loc.erfile, loc.ermeshead);
+        }
+
+        /// <summary>
+        /// Writes the item's text, "Русский" or "English", as the value that local reads, and sets
+        /// the texts of loc on the window again.
+        /// </summary>
+        private void language_Click(object sender, EventArgs e)
+        {
+            Microsoft.Win32.RegistryKey winAppAdmin = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Wpc");
+            winAppAdmin.SetValue("Lanuage", ((ToolStripItem)sender).Text);
+            winAppAdmin.Close();
+            toolStripStatusLabel1.Text = status();
+            helpToolStripMenuItem.Text = loc.helpmes;
+        }
+
+        private void helpTextToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(loc.help, loc.helpmes);
+        }
+
+        private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(loc.about, loc.mesboxmeshead);
         }
 
         /// <summary>

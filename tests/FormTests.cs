@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -58,10 +59,24 @@ namespace wps.Tests
             Assert.True(done());
         }
 
-        void Ping()
+        /// <summary>Clicks, closes the message box that the click shows and returns its caption.</summary>
+        string Answer(Action click)
         {
-            Get<Button>("button1").PerformClick();
-            WaitFor(() => !Get<Button>("button2").Enabled);
+            string caption = null;
+            using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
+                    {
+                        caption = box.Text;
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                click();
+            }
+            return caption;
         }
 
         [Fact]
@@ -69,7 +84,8 @@ namespace wps.Tests
         {
             Open(2, 0);
             Assert.Equal(texts.configonlaod, Status);
-            Ping();
+            Get<Button>("button1").PerformClick();
+            WaitFor(() => !Get<Button>("button2").Enabled);
 
             Assert.StartsWith(texts.resulttext1 + string.Format(texts.resulttext5, texts.resulttext4, 2), Log);
             Assert.Matches(@"A, сред\.: [\d.,]+, потери: 0[.,]0\W*%", Log);
@@ -102,6 +118,48 @@ namespace wps.Tests
             Assert.Equal(texts.statusS, Status);
             Assert.DoesNotContain(string.Format(texts.resulttext5, "C", texts.ernoconclast), Log);
             Assert.True(Log.EndsWith(string.Format(texts.resulttext2, "A")) || Log.EndsWith(string.Format(texts.resulttext2, "B")), Log);
+        }
+
+        [Fact]
+        public void SaveWritesTheSettingsOrReportsFailure()
+        {
+            Open(2, 0);
+            Get<TabControl>("tabControl1").SelectedIndex = 1;
+            Get<NumericUpDown>("numericUpDown1").Value = 7;
+            Get<NumericUpDown>("numericUpDown3").Value = 5;
+            Get<CheckBox>("checkBox1").Checked = true;
+            Get<CheckedListBox>("checkedListBox1").SetItemChecked(1, false);
+            Assert.Equal(texts.mesboxmeshead, Answer(Get<Button>("button3").PerformClick));
+
+            Assert.True(texts.Valid());
+            Assert.Equal(new[] { "7", "0", "да", "5" }, texts.ParamArray());
+            Assert.Equal(new[] { "да", "нет", "да" }, texts.DataArray().Select(c => c[5]));
+
+            File.WriteAllText("config.xml", "<broken");
+            Assert.Equal(texts.ermeshead, Answer(Get<Button>("button3").PerformClick));
+        }
+
+        [Fact]
+        public void ResetWritesTheDefaultConfigBack()
+        {
+            File.WriteAllText("config.xml", "<broken");
+            form.Show();
+            Assert.Equal(texts.confignoonlaod, Status);
+
+            Assert.Equal(texts.mesboxmeshead, Answer(Get<ToolStripMenuItem>("resetToolStripMenuItem").PerformClick));
+            Assert.Equal(texts.configonlaod, Status);
+            Assert.Equal(new xmlconfig().seriesArray, Get<CheckedListBox>("checkedListBox1").Items.Cast<string>());
+        }
+
+        [Fact]
+        public void EnglishIsWrittenAndShownAtOnce()
+        {
+            Open(2, 0);
+            Get<ToolStripMenuItem>("englishToolStripMenuItem").PerformClick();
+
+            Assert.Equal("English", Registry.GetValue(Wpc, "Lanuage", null));
+            Assert.Equal("config.xml is loaded", Status);
+            Assert.Equal("Help", Get<ToolStripMenuItem>("helpToolStripMenuItem").Text);
         }
     }
 }

@@ -276,9 +276,8 @@ namespace wps
             XmlDataDocument xmldoc = new XmlDataDocument();
             xmldoc.XmlResolver = null;
             XmlNodeList xmlnode;
-            FileStream fs = new FileStream("config.xml", FileMode.Open, FileAccess.Read);
-            xmldoc.Load(fs);
-            fs.Close();
+            using (FileStream fs = new FileStream("config.xml", FileMode.Open, FileAccess.Read))
+                xmldoc.Load(fs);
             xmlnode = xmldoc.GetElementsByTagName("Кластеры");
 
                 for (int i = 0; i <= xmlnode[0].ChildNodes.Count - 1; i++)
@@ -324,10 +323,8 @@ namespace wps
             XmlDataDocument xmldoc = new XmlDataDocument();
             xmldoc.XmlResolver = null;
             XmlNodeList xmlnode;
-            FileStream fs = new FileStream("config.xml", FileMode.Open, FileAccess.Read);
-
-            xmldoc.Load(fs);
-            fs.Close();
+            using (FileStream fs = new FileStream("config.xml", FileMode.Open, FileAccess.Read))
+                xmldoc.Load(fs);
             xmlnode = xmldoc.GetElementsByTagName("Кластеры");
             for (int i = 0; i <= xmlnode[0].ChildNodes.Count - 1; i++)
             {
@@ -350,10 +347,8 @@ namespace wps
             XmlDataDocument xmldoc = new XmlDataDocument();
             xmldoc.XmlResolver = null;
             XmlNodeList xmlnode;
-            FileStream fs = new FileStream("config.xml", FileMode.Open, FileAccess.Read);
-
-            xmldoc.Load(fs);
-            fs.Close();
+            using (FileStream fs = new FileStream("config.xml", FileMode.Open, FileAccess.Read))
+                xmldoc.Load(fs);
             xmlnode = xmldoc.GetElementsByTagName("Параметры");
 
             return new string[] {xmlnode[0].Attributes.Item(0).InnerText.Trim(),
@@ -371,10 +366,8 @@ namespace wps
              XmlDataDocument xmldoc = new XmlDataDocument();
              xmldoc.XmlResolver = null;
              XmlNodeList xmlnode;
-             FileStream fs = new FileStream("config.xml", FileMode.Open, FileAccess.Read);
-
-             xmldoc.Load(fs);
-             fs.Close();
+             using (FileStream fs = new FileStream("config.xml", FileMode.Open, FileAccess.Read))
+                 xmldoc.Load(fs);
              xmlnode = xmldoc.GetElementsByTagName("Адрес");
 
              for (int i = 0; i <= xmlnode.Count - 1; i++)

@@ -137,7 +137,7 @@ namespace wps
             get
             {
                 if (LangCur() != "English") return "\n\nСписок изменений: ";
-                else return "New version available ";
+                else return "\n\nList of changes: ";
             }
         }
         public string updatemesnew2
@@ -197,14 +197,14 @@ namespace wps
             get
             {
                 if (LangCur() != "English") return "Файл конфигурации пересохранен с акутальным данными сервера";
-                else return "The configuration file is reset to the default settings";
+                else return "The configuration file is saved again with the current server data";
             }
         }
         public string setdownwarning {
             get
             {
                 if (LangCur() != "English") return "Файл конфигурации будет перезаписан. Вы уверены?";
-                else return "The configuration file is reset to the default settings";
+                else return "The configuration file will be overwritten. Are you sure?";
             }
         }
         
@@ -212,7 +212,7 @@ namespace wps
             get
             {
                 if (LangCur() != "English") return "Не выбран регион";
-                else return "The configuration file is reset to the default settings";
+                else return "No region selected";
             }
         }
         public string ernoclust {
@@ -241,7 +241,7 @@ namespace wps
             get
             {
                 if (LangCur() != "English") return "Кластер недоступен";
-                else return "No connection or incorrect data in the configuration file";
+                else return "Cluster is unavailable";
             }
         }
         
@@ -303,9 +303,11 @@ namespace wps
                 // an error here.
                 Microsoft.Win32.RegistryKey winAppAdmin = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Wpc");
                 // The value name is spelled "Lanuage" and must match whatever writes it. A
-                // non-string value makes the cast throw and falls through to the catch block.
-                string value = (string)winAppAdmin.GetValue("Lanuage");
+                // non-string value makes the cast throw, after the key is closed, and falls
+                // through to the catch block.
+                object stored = winAppAdmin.GetValue("Lanuage");
                 winAppAdmin.Close();
+                string value = (string)stored;
                 if (value == "English") return "English";
                 else return "Русский";
             }

@@ -1,4 +1,6 @@
+using System;
 using System.IO;
+using System.Xml;
 using Microsoft.Win32;
 using Xunit;
 
@@ -69,6 +71,16 @@ namespace wps.Tests
                 File.WriteAllText("config.xml", good.Replace(from, to));
                 Assert.False(config.Valid(), to);
             }
+            // A file that doesn't parse is refused by each reader and left free to be written again.
+            File.WriteAllText("config.xml", "<broken");
+            Assert.False(config.Valid());
+            foreach (Action read in new Action[] { () => config.DataArray(), () => config.ParamArray(), () => config.IPArray() })
+            {
+                File.WriteAllText("config.xml", "<broken");
+                Assert.ThrowsAny<XmlException>(read);
+            }
+            File.WriteAllText("config.xml", good);
+            Assert.True(config.Valid());
             File.Delete("config.xml");
             Assert.False(config.Valid());
         }
@@ -80,6 +92,7 @@ namespace wps.Tests
             Registry.SetValue(Wpc, "Lanuage", "English");
             Assert.Equal("Help", texts.helpmes);
             Assert.Equal("Completed", texts.statusC);
+            Assert.Equal("Cluster is unavailable", texts.ernoconclast);
             Registry.SetValue(Wpc, "Lanuage", "Русский");
             Assert.Equal("Помощь", texts.helpmes);
             Registry.SetValue(Wpc, "Lanuage", 1);

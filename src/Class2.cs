@@ -63,7 +63,7 @@ namespace wps
             StringBuilder temp = new StringBuilder(255);
             // The default is "", so a missing section, key or file reads as an empty string, not
             // null. The returned length is not used.
-            int i = GetPrivateProfileString(Section, Key, "", temp,
+            GetPrivateProfileString(Section, Key, "", temp,
                                             255, this.path);
             return temp.ToString();
 
@@ -271,7 +271,6 @@ namespace wps
         /// </summary>
         public bool Valid()
         {
-            List<string> ip_array = new List<string>();
             try{
             XmlDataDocument xmldoc = new XmlDataDocument();
             xmldoc.XmlResolver = null;
@@ -284,8 +283,8 @@ namespace wps
                 {
                     // Both reads exist only to force an exception when Имя or Адрес is missing;
                     // the value is discarded.
-                    string bb = (xmlnode[0].ChildNodes[i].ChildNodes.Item(0).InnerText.Trim());
-                    bb = (xmlnode[0].ChildNodes[i].ChildNodes.Item(1).InnerText.Trim());
+                    xmlnode[0].ChildNodes[i].ChildNodes.Item(0).InnerText.Trim();
+                    xmlnode[0].ChildNodes[i].ChildNodes.Item(1).InnerText.Trim();
                     // Accepted colour components run from 0 to 255 inclusive. A non-numeric value
                     // makes int.Parse throw, which also yields false.
                     for (int j = 0; j < 3; j++)

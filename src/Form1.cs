@@ -62,7 +62,7 @@ namespace wps
         {
             bool valid = loc.Valid();
             checkedListBox1.Items.Clear();
-            SetStatus(() => valid ? loc.configonlaod : loc.confignoonlaod);
+            SetStatus(() => valid ? loc.configonload : loc.confignoonload);
             data = valid ? loc.DataArray() : null;
             if (valid)
             {

@@ -273,7 +273,7 @@ namespace wps
             }
         }
         
-        public string configonlaod
+        public string configonload
         {
             get
             {
@@ -281,7 +281,7 @@ namespace wps
                 else return "config.xml is loaded";
             }
         }
-        public string confignoonlaod
+        public string confignoonload
         {
             get
             {

@@ -83,7 +83,7 @@ namespace wps.Tests
         public void PingLogsEachClusterDrawsThemAndRecommendsOne()
         {
             Open(2, 0);
-            Assert.Equal(texts.configonlaod, Status);
+            Assert.Equal(texts.configonload, Status);
             Get<Button>("button1").PerformClick();
             WaitFor(() => !Get<Button>("button2").Enabled);
 
@@ -144,10 +144,10 @@ namespace wps.Tests
         {
             File.WriteAllText("config.xml", "<broken");
             form.Show();
-            Assert.Equal(texts.confignoonlaod, Status);
+            Assert.Equal(texts.confignoonload, Status);
 
             Assert.Equal(texts.mesboxmeshead, Answer(Get<ToolStripMenuItem>("resetToolStripMenuItem").PerformClick));
-            Assert.Equal(texts.configonlaod, Status);
+            Assert.Equal(texts.configonload, Status);
             Assert.Equal(new xmlconfig().seriesArray, Get<CheckedListBox>("checkedListBox1").Items.Cast<string>());
         }
 

@@ -184,9 +184,9 @@ namespace wps
         /// </summary>
         private void language_Click(object sender, EventArgs e)
         {
-            Microsoft.Win32.RegistryKey winAppAdmin = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Wpc");
-            winAppAdmin.SetValue("Lanuage", ((ToolStripItem)sender).Text);
-            winAppAdmin.Close();
+            Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Wpc");
+            key.SetValue("Lanuage", ((ToolStripItem)sender).Text);
+            key.Close();
             toolStripStatusLabel1.Text = status();
             helpToolStripMenuItem.Text = loc.helpmes;
         }

@@ -301,12 +301,12 @@ namespace wps
             {
                 // CreateSubKey opens the key, or creates it on first run, so a missing key is not
                 // an error here.
-                Microsoft.Win32.RegistryKey winAppAdmin = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Wpc");
+                Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Wpc");
                 // The value name is spelled "Lanuage" and must match whatever writes it. A
                 // non-string value makes the cast throw, after the key is closed, and falls
                 // through to the catch block.
-                object stored = winAppAdmin.GetValue("Lanuage");
-                winAppAdmin.Close();
+                object stored = key.GetValue("Lanuage");
+                key.Close();
                 string value = (string)stored;
                 if (value == "English") return "English";
                 else return "Русский";
@@ -315,9 +315,9 @@ namespace wps
             {
                 // Resets the stored language to Russian so later reads succeed. An exception here
                 // is not caught and reaches the property getter's caller.
-                Microsoft.Win32.RegistryKey winAppAdmin = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Wpc");
-                winAppAdmin.SetValue("Lanuage", "Русский");
-                winAppAdmin.Close();
+                Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Wpc");
+                key.SetValue("Lanuage", "Русский");
+                key.Close();
                 return "Русский";
             }
         }
